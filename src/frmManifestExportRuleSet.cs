@@ -155,10 +155,9 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
                     case BaseOperateType.Edit:
                          if (dtManiefest != null && dtManiefest.Rows.Count > 0)
                         {
-                            // A name match is allowed only when it is this record's own unchanged
-                            // name. This check needs m_Row, which is only set by the row
-                            // constructor.
-                            if (txtmanifest_name.Text != m_Row["manifest_name"].ToString())
+                            // A name match is allowed only when the matching template is this
+                            // one (same manifest_id).
+                            if (dtManiefest.Rows[0]["manifest_id"].ToString() != m_manifest_id)
                             {
                                 MessageTool.Show("模板已存在，请重新输入模板名称!");
                                 return;
