@@ -67,6 +67,7 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule.Tests
                 Assert.Equal("配送清单A", FormDriver.Cell(l_win.Grid, 0, "colmanifest_name"));
                 Assert.Equal("配送清单", FormDriver.Cell(l_win.Grid, 0, "colmanifest_type_name"));
                 Assert.Equal("系统管理员", FormDriver.Cell(l_win.Grid, 0, "colst_name_create"));
+                Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d$", (string)l_win.Grid.Rows[0].Cells["colpr_createdate"].FormattedValue);
 
                 l_win.Search("DL", "", "");
                 Assert.Equal(2, l_win.Grid.Rows.Count);
