@@ -2,7 +2,6 @@
 // 这里以一个写成 XML 的 DataSet 文件代替（App.config 的 StoreFile 指定文件；
 // 文件不存在时从 SeedData.xml 的种子数据开始）。
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.IO;

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Windows.Forms;
 using Xunit;
 using ZalsaFen.Client.ServicesInterface.Rule;
 using ZalsaFen.Client.ServicesQuote.RuleService;

@@ -50,7 +50,7 @@ namespace ZalsaFen.Library.ControlLib.TextBox
         /// <summary>
         /// 全角字符转半角字符
         /// </summary>
-        public static char ToDbc(char p_chr)
+        private static char ToDbc(char p_chr)
         {
             if (p_chr == '\u3000')
                 return ' ';
