@@ -112,7 +112,7 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
         {
             // The query is trimmed before it goes to the larger editor. The text is replaced only
             // when that editor returns OK, so cancelling keeps the current query.
-            frmManifestExportRuleSql frmSql = new frmManifestExportRuleSql(this.txtmanifest_sql.Text.Trim());
+            using frmManifestExportRuleSql frmSql = new frmManifestExportRuleSql(this.txtmanifest_sql.Text.Trim());
             if (frmSql.ShowDialog() == DialogResult.OK)
             {
                 this.txtmanifest_sql.Text = frmSql.SQL;

@@ -95,7 +95,7 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
         private void btnNew_Click(object sender, EventArgs e)
         {
             // The new template is not added to the grid; the user has to search again to see it.
-            frmManifestExportRuleSet l_frmTranSet = new frmManifestExportRuleSet();
+            using frmManifestExportRuleSet l_frmTranSet = new frmManifestExportRuleSet();
             l_frmTranSet.ShowDialog();
         }
 
@@ -106,28 +106,36 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
         /// <param name="e"></param>
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            if (dgvResult.CurrentRow != null)
+            try
             {
-                // The cast assumes the grid is bound to a DataTable; a row bound to anything else
-                // yields null here and throws on .Row.
-                System.Data.DataRow l_row = (dgvResult.CurrentRow.DataBoundItem as System.Data.DataRowView).Row;
-                frmManifestExportRuleSet l_frmManifestExportRuleSet = new frmManifestExportRuleSet(l_row);
-                if (l_frmManifestExportRuleSet.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (dgvResult.CurrentRow != null)
                 {
-                    Pbr_manifestruleCondition l_condition = new Pbr_manifestruleCondition();
-                    l_condition.tms_id = SystemUser.Tms_id;
-                    // Reloads only this template by id so the edited values replace the one grid
-                    // row in place, keeping the other rows and the user's scroll position.
-                    l_condition.manifest_id = l_row["manifest_id"].ToString();
-                    System.Data.DataTable l_dt = m_ManifestRuleDelegateService.FindManifestRule(l_condition);
-                    if (l_dt != null && l_dt.Rows.Count > 0)
+                    // The cast assumes the grid is bound to a DataTable; a row bound to anything else
+                    // yields null here and throws on .Row.
+                    System.Data.DataRow l_row = (dgvResult.CurrentRow.DataBoundItem as System.Data.DataRowView).Row;
+                    using frmManifestExportRuleSet l_frmManifestExportRuleSet = new frmManifestExportRuleSet(l_row);
+                    if (l_frmManifestExportRuleSet.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        // UpdateDataSource matches the row through PrimaryKeyColumnName, which the
-                        // designer sets to manifest_id; changing either key breaks the in-place
-                        // refresh.
-                        this.dgvResult.UpdateDataSource(l_dt.Rows[0]);
+                        Pbr_manifestruleCondition l_condition = new Pbr_manifestruleCondition();
+                        l_condition.tms_id = SystemUser.Tms_id;
+                        // Reloads only this template by id so the edited values replace the one grid
+                        // row in place, keeping the other rows and the user's scroll position.
+                        l_condition.manifest_id = l_row["manifest_id"].ToString();
+                        System.Data.DataTable l_dt = m_ManifestRuleDelegateService.FindManifestRule(l_condition);
+                        if (l_dt != null && l_dt.Rows.Count > 0)
+                        {
+                            // UpdateDataSource matches the row through PrimaryKeyColumnName, which the
+                            // designer sets to manifest_id; changing either key breaks the in-place
+                            // refresh.
+                            this.dgvResult.UpdateDataSource(l_dt.Rows[0]);
+                        }
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                ExceptionMsg l_msg = new ExceptionMsg(ex);
+                l_msg.ShowDialog();
             }
         }
 

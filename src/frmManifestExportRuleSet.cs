@@ -112,9 +112,8 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
                     tms_id = SystemUser.Tms_id,
                     manifest_default = cbmanifest_default.Checked ? "Y":"N",
                 };
-                // Looks up by the untrimmed name, while the record stores the trimmed name. A name
-                // with surrounding spaces can therefore miss an existing match.
-                var dtManiefest = m_ManifestRuleDelegateService.FindManifestRuleByName(txtmanifest_name.Text);
+                // Looks up by the trimmed name, the same name the record stores.
+                var dtManiefest = m_ManifestRuleDelegateService.FindManifestRuleByName(txtmanifest_name.Text.Trim());
                 switch (m_objBaseOperateType)
                 {
                     case BaseOperateType.NULL:
@@ -231,7 +230,7 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
             {
                 // The new rule's sort number is the current row count plus one. For example, three
                 // rules give 4. Gaps left by deletes are not closed.
-                frmManifestExportRuleDetailSet frm = new frmManifestExportRuleDetailSet(m_manifest_id, this.dgvResult.Rows.Count + 1);
+                using frmManifestExportRuleDetailSet frm = new frmManifestExportRuleDetailSet(m_manifest_id, this.dgvResult.Rows.Count + 1);
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     LoadDetail(m_manifest_id);
@@ -241,22 +240,30 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
 
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            if (dgvResult.CurrentRow != null)
+            try
             {
-                // The grid is bound to a DataTable, so each bound item is a DataRowView.
-                var rowview = dgvResult.CurrentRow.DataBoundItem as DataRowView;
-                var row = rowview.Row;
-                var frm = new frmManifestExportRuleDetailSet(row);
-                if (frm.ShowDialog() == DialogResult.OK)
+                if (dgvResult.CurrentRow != null)
                 {
-                    // Re-reads only the edited rule and patches that grid row instead of reloading
-                    // the whole list.
-                    var dtmanifestdetail = m_ManifestRuleDelegateService.FindManifestRuleDetailByManifestDetailId(row["manifest_detail_id"].ToString());
-                    if (dtmanifestdetail != null && dtmanifestdetail.Rows.Count > 0)
+                    // The grid is bound to a DataTable, so each bound item is a DataRowView.
+                    var rowview = dgvResult.CurrentRow.DataBoundItem as DataRowView;
+                    var row = rowview.Row;
+                    using var frm = new frmManifestExportRuleDetailSet(row);
+                    if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        dgvResult.UpdateDataSource(dtmanifestdetail.Rows[0]);
+                        // Re-reads only the edited rule and patches that grid row instead of reloading
+                        // the whole list.
+                        var dtmanifestdetail = m_ManifestRuleDelegateService.FindManifestRuleDetailByManifestDetailId(row["manifest_detail_id"].ToString());
+                        if (dtmanifestdetail != null && dtmanifestdetail.Rows.Count > 0)
+                        {
+                            dgvResult.UpdateDataSource(dtmanifestdetail.Rows[0]);
+                        }
                     }
                 }
+            }
+            catch (Exception exp)
+            {
+                ExceptionMsg msg = new ExceptionMsg(exp);
+                msg.ShowDialog();
             }
         }
 
@@ -293,21 +300,29 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvResult.CurrentRow != null)
+            try
             {
-                var rowview = dgvResult.CurrentRow.DataBoundItem as DataRowView;
-                var row = rowview.Row;
-                // Deletes immediately with no confirmation, then reloads so the grid matches the
-                // server.
-                m_ManifestRuleDelegateService.DeleteManifestRuleDetail(row["manifest_detail_id"].ToString());
-                MessageTool.Show("10011");
-                LoadDetail(m_manifest_id);
+                if (dgvResult.CurrentRow != null)
+                {
+                    var rowview = dgvResult.CurrentRow.DataBoundItem as DataRowView;
+                    var row = rowview.Row;
+                    // Deletes immediately with no confirmation, then reloads so the grid matches the
+                    // server.
+                    m_ManifestRuleDelegateService.DeleteManifestRuleDetail(row["manifest_detail_id"].ToString());
+                    MessageTool.Show("10011");
+                    LoadDetail(m_manifest_id);
+                }
+            }
+            catch (Exception exp)
+            {
+                ExceptionMsg msg = new ExceptionMsg(exp);
+                msg.ShowDialog();
             }
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            var openFileDialog = new OpenFileDialog();
+            using var openFileDialog = new OpenFileDialog();
             // Only .xls files are offered. The chosen full path is kept so that save can tell a
             // newly picked file from a stored file name.
             openFileDialog.Filter = "文件(*.xls)|*.xls"; 
