@@ -129,8 +129,8 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
                 ZalsaFen.Client.ServicesQuote.RuleService.Pbr_manifest_detailTR model=new ZalsaFen.Client.ServicesQuote.RuleService.Pbr_manifest_detailTR ();
                 // Anything other than a checked horizontal button is saved as "V", so the stored
                 // value is always "H" or "V".
-                model.data_direction_sign = this.rbdata_direction_sign_H.Checked==true?"H":"V";
-                model.title_sign = this.cbtitle_sign.Checked == true ? "Y" : "N";
+                model.data_direction_sign = this.rbdata_direction_sign_H.Checked?"H":"V";
+                model.title_sign = this.cbtitle_sign.Checked ? "Y" : "N";
                 // Sort number, start row and start column are sent as trimmed strings. The
                 // designer limits these boxes to numeric input of at most two characters.
                 model.manifest_detail_sortno = this.txtmanifest_detail_sortno.Text.Trim();

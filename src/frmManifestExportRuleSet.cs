@@ -90,7 +90,7 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
                     txtnote.Text = m_Row["note"].ToString();
                     txtTempleteFileName.Text = m_Row["document_template_name"].ToString();
                     // The default flag is stored as "Y"/"N". Any other value loads as unchecked.
-                    cbmanifest_default.Checked = m_Row["manifest_default"].ToString() == "Y" ? true : false;
+                    cbmanifest_default.Checked = m_Row["manifest_default"].ToString() == "Y";
                     LoadDetail(m_manifest_id);
                 }
             }
