@@ -113,11 +113,11 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
                     manifest_default = cbmanifest_default.Checked ? "Y":"N",
                 };
                 // Looks up by the trimmed name, the same name the record stores.
-                var dtManiefest = m_ManifestRuleDelegateService.FindManifestRuleByName(txtmanifest_name.Text.Trim());
+                var dtManifest = m_ManifestRuleDelegateService.FindManifestRuleByName(txtmanifest_name.Text.Trim());
                 switch (m_objBaseOperateType)
                 {
                     case BaseOperateType.NULL:
-                        if (dtManiefest != null && dtManiefest.Rows.Count > 0)
+                        if (dtManifest != null && dtManifest.Rows.Count > 0)
                         {
                             MessageTool.Show("模板已存在，请重新输入模板名称!");
                             return;
@@ -152,11 +152,11 @@ namespace ZalsaFen.Views.Tms.ApplicationSettingPro.ManifestExportRule
                         }
                             break;
                     case BaseOperateType.Edit:
-                         if (dtManiefest != null && dtManiefest.Rows.Count > 0)
+                         if (dtManifest != null && dtManifest.Rows.Count > 0)
                         {
                             // A name match is allowed only when the matching template is this
                             // one (same manifest_id).
-                            if (dtManiefest.Rows[0]["manifest_id"].ToString() != m_manifest_id)
+                            if (dtManifest.Rows[0]["manifest_id"].ToString() != m_manifest_id)
                             {
                                 MessageTool.Show("模板已存在，请重新输入模板名称!");
                                 return;
